@@ -39,7 +39,7 @@ namespace Privivan.WebApi.Si.Saas.Dto
 
         /// <summary>
         /// Excluded from JSON; read only to choose the HTTP status of the reply. Missing campaign
-        /// gives 401, blocked deletions give 423, anything unlisted gives 500.
+        /// gives 404, blocked deletions give 423, anything unlisted gives 500.
         /// </summary>
         [JsonIgnore]
         /// <summary>
@@ -48,7 +48,7 @@ namespace Privivan.WebApi.Si.Saas.Dto
         public int StatusCode => ReturnCode switch
         {
             DeleteCampaignReturnCode.Success => 200,
-            DeleteCampaignReturnCode.CampaignNotExist => 401,
+            DeleteCampaignReturnCode.CampaignNotExist => 404,
             DeleteCampaignReturnCode.CampaignActif => 423,
             DeleteCampaignReturnCode.CampaignArchived => 423,
             DeleteCampaignReturnCode.WavesActives => 423,

@@ -13,6 +13,9 @@ namespace Privivan.WebApi.Si.Saas.Dto.Tests
             var outcome = new DeleteCampaignReturnDto();
             Assert.Equal((200, null), (outcome.StatusCode, outcome.ErrorDescription));
 
+            outcome.ReturnCode = DeleteCampaignReturnCode.CampaignNotExist;
+            Assert.Equal((404, "La campagne n'existe plus."), (outcome.StatusCode, outcome.ErrorDescription));
+
             outcome.ReturnCode = DeleteCampaignReturnCode.CampaignActif;
             Assert.Equal(423, outcome.StatusCode);
             Assert.Equal("Cette campagne est active et ne peut pas être supprimée.", outcome.ErrorDescription);
