@@ -16,10 +16,6 @@ namespace Privivan.WebApi.Si.Saas.Dto.Discovery {
         [JsonPropertyName("ArticleShortname")]
         public string ArticleShortname { get; set; }
 
-        /// <summary>
-        /// GetHashCode and Equals(object) are not overridden, so hash-based collections still
-        /// compare by reference.
-        /// </summary>
         public bool Equals(OwnedArticleLightInfoDto other) {
 
             if(other == null) {
@@ -30,8 +26,15 @@ namespace Privivan.WebApi.Si.Saas.Dto.Discovery {
                 return true;
             }
 
-            // Throws if ArticleCode or ArticleShortname is null on this instance.
-            return ArticleCode.Equals(other.ArticleCode) && ArticleShortname.Equals(other.ArticleShortname);
+            return string.Equals(ArticleCode, other.ArticleCode) && string.Equals(ArticleShortname, other.ArticleShortname);
+        }
+
+        public override bool Equals(object obj) {
+            return Equals(obj as OwnedArticleLightInfoDto);
+        }
+
+        public override int GetHashCode() {
+            return HashCode.Combine(ArticleCode, ArticleShortname);
         }
     }
 }
