@@ -33,7 +33,11 @@ namespace Privivan.WebApi.Si.Saas.Example
             var body = JsonSerializer.Deserialize(File.ReadAllText(args[1]), type);
             var results = new List<ValidationResult>();
             ReturnDto<object> reply;
-            if (Validator.TryValidateObject(body, new ValidationContext(body), results, validateAllProperties: true))
+            if (body == null)
+            {
+                reply = new ReturnDto<object>("A request body is required.", ErrorKind.Error, 400);
+            }
+            else if (Validator.TryValidateObject(body, new ValidationContext(body), results, validateAllProperties: true))
             {
                 reply = new ReturnDto<object>(body);
             }
