@@ -54,14 +54,12 @@ namespace Privivan.WebApi.Si.Saas.Dto
         /// </summary>
         public ReturnDto(NotifierErrorResponses errors, string message)
         {
-            var notifierErrorResponse = new NotifierErrorResponse()
+            errors.Add(new NotifierErrorResponse()
             {
                 Error = message,
                 Kind = ErrorKind.Error,
                 Status = 418
-            };
-
-            errors.Add(notifierErrorResponse);
+            });
             Errors = errors;
             Success = false;
             Retour = default;
