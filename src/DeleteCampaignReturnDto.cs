@@ -38,13 +38,11 @@ namespace Privivan.WebApi.Si.Saas.Dto
         }
 
         /// <summary>
+        /// The http result status code to return.
         /// Excluded from JSON; read only to choose the HTTP status of the reply. Missing campaign
         /// gives 404, blocked deletions give 423, anything unlisted gives 500.
         /// </summary>
         [JsonIgnore]
-        /// <summary>
-        /// The http result status code to return.
-        /// </summary>
         public int StatusCode => ReturnCode switch
         {
             DeleteCampaignReturnCode.Success => 200,
