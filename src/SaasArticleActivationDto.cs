@@ -51,7 +51,7 @@ namespace Privivan.WebApi.Si.Saas.Dto
         public string ArtDebridealgoid { get; set; }
 
         /// <summary>
-        /// Language ID.
+        /// Code pays.
         /// </summary>
         [StringLength(2)]
         [JsonPropertyName("paId")]

@@ -20,7 +20,7 @@ namespace Privivan.WebApi.Si.Saas.Dto
         public string ArtShortname { get; set; }
 
         /// <summary>
-        /// Language ID.
+        /// Code pays.
         /// </summary>
         [JsonPropertyName("PaId")]
         [StringLength(2)]
