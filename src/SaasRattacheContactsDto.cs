@@ -20,7 +20,7 @@ namespace Privivan.WebApi.Si.Saas.Dto
         public IEnumerable<string> Emails { get; set; }
 
         [JsonPropertyName("pcfCode")]
-        [PcfCodeAttribute]
+        [PcfCode]
         public string PcfCode { get; set; }
 
         [JsonPropertyName("UserConnected")]
